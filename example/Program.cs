@@ -33,7 +33,7 @@ namespace VWHost
 		}
 
 		// Runs each screen named (all nine with none), and posts the -m message through each after its steps.
-		// Exit code 0 when every screen named opened and went through its task, else 1.
+		// Exit code 0 when every screen named opened, went through its task and took the -m error, else 1.
 		public static int Run(string[] args, TextWriter twOut)
 		{
 			List<string> sScreens = new List<string>();
@@ -74,8 +74,8 @@ namespace VWHost
 					nExitCode = 1;
 				oScreen.AsyncTask();
 				oScreen.Context();
-				if (sErrNumber != null)
-					oScreen.PostMessage(sErrNumber, sErrMessage);
+				if (sErrNumber != null && !oScreen.PostMessage(sErrNumber, sErrMessage))
+					nExitCode = 1;
 			}
 
 			List<string[]> sMessages = ((MessageObject)ISManager.GetMessageObject()).Messages;

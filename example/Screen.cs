@@ -213,10 +213,16 @@ namespace VWHost
 			Ask("GetContextValue_End", () => ICallOut.GetContextValue_End(ref sContextName, ref htContextItems));
 		}
 
-		// Posts a message through the callout, as the runtime does when a service answers with an error.
-		public void PostMessage(string sErrNumber, string sErrMessage)
+		// Hands the service's error to the screen's two handlers, then posts it through the callout, as the
+		// runtime does when a service answers with an error. True when both handlers took the error.
+		public bool PostMessage(string sErrNumber, string sErrMessage)
 		{
+			Exception ex = new Exception(sErrMessage);
+			string sTargetURL;
+			bool bTaken = Ask("ExecuteService_ErrHdlr", () => ICallOut.ExecuteService_ErrHdlr(ref sServiceName, ref ex));
+			bTaken &= Ask("PerformTask_ErrHdlr", () => ICallOut.PerformTask_ErrHdlr(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ex));
 			ICallOut.FillMessageObject(sName + " : ExecuteService(sServiceName = \"" + sServiceName + "\")", sErrNumber, sErrMessage);
+			return bTaken;
 		}
 	}
 }

@@ -50,6 +50,8 @@ namespace Plf.Ramco.WebCallout.Interface
 		bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult);
 		bool ExecuteService_Start(ref string sServiceName);
 		bool ExecuteService_End(ref string sServiceName);
+		bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex);
+		bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex);
 		bool PreProcess1_Start(ref Dictionary<string, object> htContextItems);
 		bool PreProcess1_End(ref Dictionary<string, object> htContextItems);
 		bool PreProcess2_Start(ref Dictionary<string, object> htContextItems);

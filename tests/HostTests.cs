@@ -105,6 +105,11 @@ namespace ep_ui_prf.Tests
 			Assert.Equal(new[] { "E100", "Service failed", "adepprflyhrs : ExecuteService(sServiceName = \"epprsrvsubmit\")", "", "5" }, IMsg.Messages[0]);
 			Assert.Equal(new[] { "E100", "Service failed", "adepprprdepvwupras : ExecuteService(sServiceName = \"epprsrvsubmit\")", "", "5" }, IMsg.Messages[1]);
 			Assert.Contains("message E100: Service failed (adepprprdepvwupras : ExecuteService(sServiceName = \"epprsrvsubmit\"), severity 5)", twOut.ToString());
+			foreach (string sName in new[] { "adepprflyhrs", "adepprprdepvwupras" })
+			{
+				int nService = twOut.ToString().IndexOf(sName + ".ExecuteService_ErrHdlr: True");
+				Assert.True(nService >= 0 && twOut.ToString().IndexOf(sName + ".PerformTask_ErrHdlr: True") > nService);
+			}
 		}
 
 		[Fact]
