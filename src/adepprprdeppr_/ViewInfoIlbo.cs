@@ -21,11 +21,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                IControl ictrlObject = null;
-              
-        
-
-                return ictrlObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -83,11 +79,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                IGlobalVariable IGVariable = null;
-                
-             
-
-                return IGVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -268,10 +260,7 @@ namespace adepprprdeppr_
         {
             try
             {
-				object ContextValue = true;
-				
-				
-				return ContextValue;
+				return true;
 
             }
             catch (Exception ex)
@@ -699,9 +688,7 @@ namespace adepprprdeppr_
 
             try
             {
-                IControl ictrlObject = null;
-
-                return ictrlObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -715,9 +702,7 @@ namespace adepprprdeppr_
 
             try
             {
-                IControl ictrlObject = null;
-
-                return ictrlObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -733,9 +718,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                IControl ictrlObject = null;
-
-                return ictrlObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -748,9 +731,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                IControl ictrlObject = null;
-
-                return ictrlObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -765,9 +746,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                IControl ictrlObject = null;
-
-                return ictrlObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -780,9 +759,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                IControl ictrlObject = null;
-
-                return ictrlObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1058,9 +1035,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                IGlobalVariable IGVariable = null;
-
-                return IGVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1073,9 +1048,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                IGlobalVariable IGVariable = null;
-
-                return IGVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2177,7 +2150,7 @@ namespace adepprprdeppr_
                 _IMsg.AddMessage(sErrNumber, sErrMessage, sMethod,string.Empty, "5");
 
             }
-            catch (Exception exx)
+            catch (Exception)
             {
                 //NOP
             }

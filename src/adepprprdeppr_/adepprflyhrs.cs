@@ -28,8 +28,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				Ramco.VW.RT.Web.Controls.IControl _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 			}
 			catch (Exception exx) {
 
@@ -43,8 +42,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				string _ILBO_ret = "";
-				return _ILBO_ret;
+				return "";
 			}
 			catch (Exception exx) {
 
@@ -80,8 +78,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				IGlobalVariable _ILBO_ret = null;
-				return _ILBO_ret;					
+				return null;
 			}
 			catch (Exception exx) {
 
@@ -109,8 +106,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				long _ILBO_ret = 1;
-				return _ILBO_ret;
+				return 1;
 			}
 			catch (Exception exx) 
 			{
@@ -224,8 +220,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				object _ILBO_ret = true;
-				return _ILBO_ret;
+				return true;
 			}
 			catch (Exception exx) {
 
@@ -584,8 +579,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				IControl _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 			}
 			catch (Exception exx) {
 
@@ -598,8 +592,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				IControl _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 
 			}
 			catch (Exception exx) {
@@ -613,8 +606,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				IControl _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 
 			}
 			catch (Exception exx) {
@@ -628,8 +620,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				IControl _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 
 			}
 			catch (Exception exx) {
@@ -642,8 +633,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				IControl _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 			}
 			catch (Exception exx1) {
 
@@ -656,8 +646,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				IControl _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 
 			}
 			catch (Exception exx1) {
@@ -669,12 +658,9 @@ namespace adepprprdeppr_
 
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string,object> htContextItems) 
 		{   
-			string sValue;
-
 			try 
 			{
-				sValue = "";
-				return sValue;
+				return "";
 
 			}
 			catch (Exception exx) {
@@ -686,12 +672,9 @@ namespace adepprprdeppr_
 
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems) 
 		{   
-			string sValue;
-
 			try 
 			{
-				sValue = "";
-				return sValue;
+				return "";
 
 			}
 			catch (Exception exx) {
@@ -703,12 +686,9 @@ namespace adepprprdeppr_
 
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string,object> htContextItems) 
 		{   
-			string sValue;
-
 			try 
 			{
-				sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exx) {
 
@@ -719,12 +699,9 @@ namespace adepprprdeppr_
 
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems) 
 		{   
-			string sValue;
-
 			try 
 			{
-				sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exx) {
 
@@ -735,12 +712,9 @@ namespace adepprprdeppr_
 
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string,object> htContextItems, ref Exception exx) 
 		{   
-			string sValue;
-
 			try 
 			{
-				sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exx1) {
 
@@ -751,12 +725,9 @@ namespace adepprprdeppr_
 
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx) 
 		{   
-			string sValue;
-
 			try 
 			{
-				sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exx1) {
 
@@ -923,8 +894,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				IGlobalVariable _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 			}
 			catch (Exception exx) {
 
@@ -937,8 +907,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				IGlobalVariable _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 			}
 			catch (Exception exx) {
 
@@ -1559,8 +1528,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				object _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 			}
 			catch (Exception exx) {
 
@@ -1573,8 +1541,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				object _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 
 			}
 			catch (Exception exx) {
@@ -1588,8 +1555,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				object _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 			}
 			catch (Exception exx) {
 
@@ -1602,8 +1568,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				object _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 			}
 			catch (Exception exx) {
 
@@ -1616,8 +1581,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				object _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 			}
 			catch (Exception exx) {
 
@@ -1630,8 +1594,7 @@ namespace adepprprdeppr_
 		{
 			try 
 			{
-				object _ILBO_ret = null;
-				return _ILBO_ret;
+				return null;
 
 			}
 			catch (Exception exx) {

@@ -200,9 +200,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
 
             catch (Exception ex)
@@ -1771,9 +1769,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
 
             catch (Exception ex)
@@ -1786,9 +1782,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
 
             catch (Exception ex)
@@ -1801,9 +1795,7 @@ namespace adepprprdeppr_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
 
             catch (Exception ex1)
