@@ -28,8 +28,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "ep_ui_prf : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0004", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -45,8 +44,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "ep_ui_prf : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                this.FillMessageObject(sMethod, "ILBO0005", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -61,8 +59,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "ep_ui_prf : SetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0007", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
          }
@@ -77,8 +74,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = {"ep_ui_prf : UpdateScreenData(sTabName = " + "\"" + sTabName, "\", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml, "\")"};             
-                this.FillMessageObject(String.Concat(sParam), "ILBO0010", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = " + "\"" + sTabName + "\", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -96,8 +92,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "ep_ui_prf : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0008", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")", "ILBO0008", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -118,8 +113,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = {"ep_ui_prf : PerformTask(sControlID = " + "\"" + sControlID, "\"",  ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails,"\"", ")"};
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
             
@@ -137,8 +131,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = {"ep_ui_prf : GetDataItemInstances(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ")"};
-                this.FillMessageObject(String.Concat(sParam), "ILBO0006", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -158,8 +151,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "ep_ui_prf : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -180,8 +172,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "ep_ui_prf : PreProcess2()";
-                this.FillMessageObject(sMethod, "ILBO0012", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -202,8 +193,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "ep_ui_prf : PreProcess3()";
-                this.FillMessageObject(sMethod, "ILBO0013", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -218,8 +208,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "ep_ui_prf : ResetControls()";
-                this.FillMessageObject(sMethod, "ILBO0002", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
          }
@@ -235,8 +224,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "ep_ui_prf : GetScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0016", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -251,8 +239,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "ep_ui_prf : GetTaskData(sTabName = " + "\"" + sTabName, "\"", ", sTaskName = " + "\"" + sTaskName, "\"", ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", " )" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0017", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -268,8 +255,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "ep_ui_prf : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0018", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -284,8 +270,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "ep_ui_prf : SetContextValue(sContextName = " + "\"" + sContextName, "\"", ", sContextValue = " + sContextValue, ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0015", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -301,8 +286,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "ep_ui_prf : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0014", Ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
 
@@ -422,8 +406,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : InitializeControls()";
-                this.FillMessageObject(sMethod, "ILBO0001", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : InitializeControls()", "ILBO0001", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -435,8 +418,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : InitializeControls()";
-                this.FillMessageObject(sMethod, "ILBO0001", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : InitializeControls()", "ILBO0001", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -450,8 +432,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : InitializeControls()";
-                this.FillMessageObject(sMethod, "ILBO0001", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : InitializeControls()", "ILBO0001", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -463,8 +444,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : InitializeControls()";
-                this.FillMessageObject(sMethod, "ILBO0001", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : InitializeControls()", "ILBO0001", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -477,8 +457,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : InitializeControls()";
-                this.FillMessageObject(sMethod, "ILBO0001", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : InitializeControls()", "ILBO0001", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -490,8 +469,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : InitializeControls()";
-                this.FillMessageObject(sMethod, "ILBO0001", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : InitializeControls()", "ILBO0001", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -505,8 +483,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : ResetControls()";
-                this.FillMessageObject(sMethod, "ILBO0002", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : ResetControls()", "ILBO0002", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -518,8 +495,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : ResetControls()";
-                this.FillMessageObject(sMethod, "ILBO0002", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : ResetControls()", "ILBO0002", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -533,8 +509,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : ResetControls()";
-                this.FillMessageObject(sMethod, "ILBO0002", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : ResetControls()", "ILBO0002", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -546,8 +521,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : ResetControls()";
-                this.FillMessageObject(sMethod, "ILBO0002", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : ResetControls()", "ILBO0002", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -561,8 +535,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : ResetControls()";
-                this.FillMessageObject(sMethod, "ILBO0002", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : ResetControls()", "ILBO0002", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -574,8 +547,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : ResetControls()";
-                this.FillMessageObject(sMethod, "ILBO0002", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : ResetControls()", "ILBO0002", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -589,8 +561,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : AddViewInfo()";
-                this.FillMessageObject(sMethod, "ILBO0003", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : AddViewInfo()", "ILBO0003", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -602,8 +573,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : AddViewInfo()";
-                this.FillMessageObject(sMethod, "ILBO0003", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : AddViewInfo()", "ILBO0003", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -618,8 +588,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : AddViewInfo()";
-                this.FillMessageObject(sMethod, "ILBO0003", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : AddViewInfo()", "ILBO0003", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -632,8 +601,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : AddViewInfo()";
-                this.FillMessageObject(sMethod, "ILBO0003", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : AddViewInfo()", "ILBO0003", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -647,8 +615,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : AddViewInfo()";
-                this.FillMessageObject(sMethod, "ILBO0003", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : AddViewInfo()", "ILBO0003", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -660,8 +627,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : AddViewInfo()";
-                this.FillMessageObject(sMethod, "ILBO0003", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : AddViewInfo()", "ILBO0003", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -674,8 +640,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : AddViewInfo()";
-                this.FillMessageObject(sMethod, "ILBO0003", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : AddViewInfo()", "ILBO0003", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -687,8 +652,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : AddViewInfo()";
-                this.FillMessageObject(sMethod, "ILBO0003", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : AddViewInfo()", "ILBO0003", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -705,8 +669,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0004", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -721,8 +684,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0004", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -738,8 +700,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0004", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -754,8 +715,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0004", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -770,8 +730,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0004", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -786,8 +745,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string sMethod = "adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0004", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -801,8 +759,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                this.FillMessageObject(sMethod, "ILBO0005", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -815,8 +772,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                this.FillMessageObject(sMethod, "ILBO0005", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -830,8 +786,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                this.FillMessageObject(sMethod, "ILBO0005", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -844,8 +799,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                this.FillMessageObject(sMethod, "ILBO0005", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -858,8 +812,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                this.FillMessageObject(sMethod, "ILBO0005", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -872,8 +825,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                this.FillMessageObject(sMethod, "ILBO0005", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItem(sLinkID = " + "\"" + sLinkID + "\", sDataItemName = " + "\"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -888,8 +840,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0006", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -903,8 +854,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0006", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -919,8 +869,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0006", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -934,8 +883,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0006", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -949,8 +897,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0006", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -964,8 +911,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0006", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -978,8 +924,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ", nInstance = " + nInstance, ", sValue = " + "\"" + sValue, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0007", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -991,8 +936,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ", nInstance = " + nInstance, ", sValue = " + "\"" + sValue, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0007", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1005,8 +949,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ", nInstance = " + nInstance, ", sValue = " + "\"" + sValue, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0007", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1018,8 +961,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ", nInstance = " + nInstance, ", sValue = " + "\"" + sValue, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0007", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1031,8 +973,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ", nInstance = " + nInstance, ", sValue = " + "\"" + sValue, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0007", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1044,8 +985,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID, "\"", ", sDataItemName = " + "\"" + sDataItemName, "\"", ", nInstance = " + nInstance, ", sValue = " + "\"" + sValue, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0007", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1062,8 +1002,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0008", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")", "ILBO0008", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1079,8 +1018,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0008", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")", "ILBO0008", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1096,8 +1034,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1111,8 +1048,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1130,8 +1066,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1146,8 +1081,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1164,8 +1098,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1180,8 +1113,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1198,8 +1130,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1214,8 +1145,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1231,8 +1161,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1246,8 +1175,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1263,8 +1191,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1278,8 +1205,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID, "\"", ",  sEventName = " + "\"" + sEventName, "\"", ", sEventDetails = " + "\"" + sEventDetails, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0009", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", Ex.Message);
                 return false;
             }
         }
@@ -1393,8 +1319,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0010", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1406,8 +1331,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0010", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1420,8 +1344,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0010", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1433,8 +1356,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0010", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1447,8 +1369,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0010", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1460,8 +1381,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0010", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1474,8 +1394,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0010", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1487,8 +1406,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0010", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1503,8 +1421,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1517,8 +1434,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1533,8 +1449,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1547,8 +1462,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1563,8 +1477,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1577,8 +1490,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1592,8 +1504,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess2()";
-                this.FillMessageObject(sMethod, "ILBO0012", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1606,8 +1517,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess2()";
-                this.FillMessageObject(sMethod, "ILBO0012", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1622,8 +1532,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1636,8 +1545,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1652,8 +1560,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess2()";
-                this.FillMessageObject(sMethod, "ILBO0012", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1666,8 +1573,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess2()";
-                this.FillMessageObject(sMethod, "ILBO0012", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1682,8 +1588,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess2()";
-                this.FillMessageObject(sMethod, "ILBO0012", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1696,8 +1601,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess2()";
-                this.FillMessageObject(sMethod, "ILBO0012", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1711,8 +1615,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess3()";
-                this.FillMessageObject(sMethod, "ILBO0013", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1725,8 +1628,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess3()";
-                this.FillMessageObject(sMethod, "ILBO0013", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1741,8 +1643,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
 
 
@@ -1757,8 +1658,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess1()";
-                this.FillMessageObject(sMethod, "ILBO0011", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess1()", "ILBO0011", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1773,8 +1673,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess3()";
-                this.FillMessageObject(sMethod, "ILBO0013", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1787,8 +1686,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess3()";
-                this.FillMessageObject(sMethod, "ILBO0013", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1802,8 +1700,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess3()";
-                this.FillMessageObject(sMethod, "ILBO0013", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1816,8 +1713,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : PreProcess3()";
-                this.FillMessageObject(sMethod, "ILBO0013", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1833,8 +1729,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0014", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1849,8 +1744,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0014", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1866,8 +1760,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0014", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1882,8 +1775,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0014", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1899,8 +1791,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0014", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1915,8 +1806,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0014", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1929,8 +1819,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName, "\"", ", sContextValue = " + sContextValue, ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0015", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1942,8 +1831,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName, "\"", ", sContextValue = " + sContextValue, ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0015", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1956,8 +1844,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName, "\"", ", sContextValue = " + sContextValue, ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0015", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1969,8 +1856,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName, "\"", ", sContextValue = " + sContextValue, ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0015", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1983,8 +1869,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName, "\"", ", sContextValue = " + sContextValue, ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0015", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -1996,8 +1881,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String[] sParam = { "adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName, "\"", ", sContextValue = " + sContextValue, ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0015", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2010,8 +1894,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0016", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2023,8 +1906,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0016", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2038,8 +1920,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0016", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2051,8 +1932,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0016", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2066,8 +1946,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0016", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2079,8 +1958,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName, "\"", ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", ")" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0016", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2093,8 +1971,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "adepprprdepvwupras : GetTaskData(sTabName = " + "\"" + sTabName, "\"", ", sTaskName = " + "\"" + sTaskName, "\"", ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", " )" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0017", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2108,8 +1985,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "adepprprdepvwupras : GetTaskData(sTabName = " + "\"" + sTabName, "\"", ", sTaskName = " + "\"" + sTaskName, "\"", ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", " )" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0017", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2122,8 +1998,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                string[] sParam = { "adepprprdepvwupras : GetTaskData(sTabName = " + "\"" + sTabName, "\"", ", sTaskName = " + "\"" + sTaskName, "\"", ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml, "\"", " )" };
-                this.FillMessageObject(String.Concat(sParam), "ILBO0017", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2137,8 +2012,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0018", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2153,8 +2027,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0018", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2168,8 +2041,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0018", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2184,8 +2056,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0019", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2200,8 +2071,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0019", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
@@ -2215,8 +2085,7 @@ namespace adepprprdeppr_
             }
             catch (Exception Ex)
             {
-                String sMethod = "adepprprdepvwupras : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")";
-                this.FillMessageObject(sMethod, "ILBO0019", Ex.Message);
+                this.FillMessageObject("adepprprdepvwupras : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", Ex.Message);
                 throw new System.Exception(Ex.Message, Ex);
             }
         }
